@@ -1,0 +1,171 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace QuranSearch
+{
+    public partial class SettingsForm : Form
+    {
+        /// <summary>
+        /// Index into MainForm.Settings for whichever entry a handler is editing; ChangeFont reads
+        /// it, so each caller must set it before calling.
+        /// </summary>
+        int c = 0;
+        public SettingsForm()
+        {
+            InitializeComponent();
+            DrawLabels();
+        }
+
+        /// <summary>
+        /// Shows each entry's current look on its sample label or swatch; entries 1 and 3 carry
+        /// only a colour.
+        /// </summary>
+        void DrawLabels()
+        {
+            c = 0;
+            // Samples are drawn 4 points smaller than the stored size, so a stored 24 shows at 20;
+            // a stored size of 4 or less gives a non-positive size.
+            AyaLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
+            AyaLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
+            c = 2;
+            SearchLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
+            SearchLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
+            c = 1;
+            // Only the low 24 bits are used and alpha is forced to 255, so a stored 0xffffff shows
+            // as opaque white.
+            BackColorPicture.BackColor = Color.FromArgb(255, (MainForm.Settings[c].Color & 0xff0000) >> 16, (MainForm.Settings[c].Color & 0x00ff00) >> 8, MainForm.Settings[c].Color & 0x0000ff);
+            c = 3;
+            SearchColorPicture.BackColor = Color.FromArgb(255, (MainForm.Settings[c].Color & 0xff0000) >> 16, (MainForm.Settings[c].Color & 0x00ff00) >> 8, MainForm.Settings[c].Color & 0x0000ff);
+            c = 4;
+            AyaNumLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
+            AyaNumLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
+        }
+
+        /// <summary>
+        /// Settings were already changed by the pickers; OK only reports the result to the caller.
+        /// </summary>
+        private void OkButton_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        /// <summary>
+        /// Writes defaults straight into shared settings and closes with OK; Bold is left as it
+        /// was.
+        /// </summary>
+        private void RestoreDefaults_Click(object sender, EventArgs e)
+        {
+            //اسم الاية
+            MainForm.Settings[0].Font = "Arial";
+            MainForm.Settings[0].Size = 24;
+            MainForm.Settings[0].Color = 0;
+            //لون الخلفية
+            MainForm.Settings[1].Color = 0xffffff;
+            //نص البحث
+            MainForm.Settings[2].Font = "Arial";
+            MainForm.Settings[2].Size = 24;
+            MainForm.Settings[2].Color = 0;
+            //أرضية نص البحث
+            MainForm.Settings[3].Color = 0x00ff00;
+            //رقم الاية
+            MainForm.Settings[4].Font = "Arial";
+            MainForm.Settings[4].Size = 24;
+            MainForm.Settings[4].Color = 0x808080;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        /// <summary>
+        /// Cancel does not undo picker changes, since they are written to Settings as soon as each
+        /// picker returns OK.
+        /// </summary>
+        private void CloseButton_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        private void AyaChange_Click(object sender, EventArgs e)
+        {
+            c = 0;
+            if (ChangeFont())
+            {
+                AyaLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
+                AyaLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
+            }
+        }
+
+        private void AyaNumButton_Click(object sender, EventArgs e)
+        {
+            c = 4;
+            if (ChangeFont())
+            {
+                AyaNumLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
+                AyaNumLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
+            }
+        }
+
+        private void SearchChangeButton_Click(object sender, EventArgs e)
+        {
+            c = 2;
+            if (ChangeFont())
+            {
+                SearchLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size-4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
+                SearchLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
+            }
+        }
+
+        private void BackChange_Click(object sender, EventArgs e)
+        {
+            c = 1;
+            ColorDialog d = new ColorDialog();
+            // A stored value with no alpha byte, such as 0xffffff, comes back as a fully
+            // transparent colour.
+            d.Color = Color.FromArgb(MainForm.Settings[c].Color);
+            if (DialogResult.OK == d.ShowDialog())
+            {
+                BackColorPicture.BackColor = d.Color;
+                // Stored as full ARGB, so alpha 255 sets the high bits and the value is negative.
+                MainForm.Settings[c].Color = d.Color.ToArgb();
+            }
+        }
+
+        private void SearchChange_Click(object sender, EventArgs e)
+        {
+            c = 3;
+            ColorDialog d = new ColorDialog();
+            d.Color = Color.FromArgb(MainForm.Settings[c].Color);
+            if (DialogResult.OK == d.ShowDialog())
+            {
+                SearchColorPicture.BackColor = d.Color;
+                MainForm.Settings[c].Color = d.Color.ToArgb();
+            }
+        }
+
+        //function to change font
+        bool ChangeFont()
+        {
+            FontDialog f = new FontDialog();
+            f.ShowColor = true;
+            f.AllowScriptChange = false;
+            f.ShowHelp = false;
+            // The picker opens at the full stored size, not the smaller sample size.
+            f.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
+            f.Color = Color.FromArgb(MainForm.Settings[c].Color);
+            DialogResult d = f.ShowDialog();
+            if (d == DialogResult.OK)
+            {
+                MainForm.Settings[c].Font = f.Font.Name;
+                // Size is truncated to whole points, so 11.5 becomes 11; above 255 the parse
+                // throws.
+                MainForm.Settings[c].Size = Byte.Parse(((int)f.Font.SizeInPoints).ToString());
+                MainForm.Settings[c].Color = f.Color.ToArgb();
+                MainForm.Settings[c].Bold = f.Font.Bold;
+                return true;
+            }
+            else return false;
+        }
+    }
+}
