@@ -69,6 +69,7 @@ namespace QuranSearch
         private MenuStrip MainMenu;
         private ToolStripMenuItem SettingsMenu;
         private ToolStripMenuItem AboutMenu;
+        private ToolStripMenuItem ExitMenu;
         private SplitContainer splitContainer3;
         private Label label1;
         private Button CopyNAButton2;
@@ -817,7 +818,7 @@ namespace QuranSearch
             if (EF.ShowDialog() == DialogResult.Cancel)
                 return;
 
-            // Throws if the export dialog fields are not whole numbers.
+            // ExportForm closes with OK only when both fields are whole numbers.
             int PrevAyas = int.Parse(EF.PrevAyasTB.Text);
             int NextAyas = int.Parse(EF.NextAyasTB.Text);
 
@@ -988,6 +989,7 @@ namespace QuranSearch
             this.MainMenu = new MenuStrip();
             this.SettingsMenu = new ToolStripMenuItem();
             this.AboutMenu = new ToolStripMenuItem();
+            this.ExitMenu = new ToolStripMenuItem();
             this.splitContainer2 = new SplitContainer();
             this.panel2 = new Panel();
             this.CopyAllButton = new Button();
@@ -1066,7 +1068,8 @@ namespace QuranSearch
             this.MainMenu.ImageScalingSize = new Size(36, 36);
             this.MainMenu.Items.AddRange(new ToolStripItem[] {
             this.SettingsMenu,
-            this.AboutMenu});
+            this.AboutMenu,
+            this.ExitMenu});
             this.MainMenu.Location = new Point(0, 0);
             this.MainMenu.Name = "MainMenu";
             this.MainMenu.Size = new Size(992, 69);
@@ -1091,6 +1094,15 @@ namespace QuranSearch
             this.AboutMenu.Text = "عن البرنامج";
             this.AboutMenu.TextImageRelation = TextImageRelation.ImageAboveText;
             this.AboutMenu.Click += new EventHandler(this.AboutMenu_Click);
+            // 
+            // ExitMenu
+            // 
+            this.ExitMenu.Image = ((Image)(resources.GetObject("ExitMenu.Image")));
+            this.ExitMenu.Name = "ExitMenu";
+            this.ExitMenu.Size = new Size(89, 65);
+            this.ExitMenu.Text = "خروج";
+            this.ExitMenu.TextImageRelation = TextImageRelation.ImageAboveText;
+            this.ExitMenu.Click += new EventHandler(this.ExitMenu_Click);
             // 
             // splitContainer2
             // 
