@@ -480,10 +480,9 @@ namespace QuranSearch
                 SearchStr = " " + SearchStr.Trim() + " ";
             }
 
-            // Removes the characters the text scan skips. Removing a character shifts the next one
-            // into index i, and i is then incremented, so a second ignored character in a row is
-            // not removed.
-            for (i = 0; i < SearchStr.Length; i++)
+            // Removes the characters the text scan skips, walking backwards so that a removal does
+            // not shift an unchecked character into the current index.
+            for (i = SearchStr.Length - 1; i >= 0; i--)
             {
                 if (SearchStr[i] == 0x64E || SearchStr[i] == 0x64B || SearchStr[i] == 0x64F || SearchStr[i] == 0x64C ||
                     SearchStr[i] == 0x650 || SearchStr[i] == 0x64D || SearchStr[i] == '~' || SearchStr[i] == 0x652 ||
