@@ -120,52 +120,61 @@ namespace QuranSearch
         private void BackChange_Click(object sender, EventArgs e)
         {
             c = 1;
-            ColorDialog d = new ColorDialog();
-            // A stored value with no alpha byte, such as 0xffffff, comes back as a fully
-            // transparent colour.
-            d.Color = Color.FromArgb(MainForm.Settings[c].Color);
-            if (DialogResult.OK == d.ShowDialog())
+            using (ColorDialog d = new ColorDialog())
             {
-                BackColorPicture.BackColor = d.Color;
-                // Stored as full ARGB, so alpha 255 sets the high bits and the value is negative.
-                MainForm.Settings[c].Color = d.Color.ToArgb();
+                // A stored value with no alpha byte, such as 0xffffff, comes back as a fully
+                // transparent colour.
+                d.Color = Color.FromArgb(MainForm.Settings[c].Color);
+                if (DialogResult.OK == d.ShowDialog())
+                {
+                    BackColorPicture.BackColor = d.Color;
+                    // Stored as full ARGB, so alpha 255 sets the high bits and the value is negative.
+                    MainForm.Settings[c].Color = d.Color.ToArgb();
+                }
             }
         }
 
         private void SearchChange_Click(object sender, EventArgs e)
         {
             c = 3;
-            ColorDialog d = new ColorDialog();
-            d.Color = Color.FromArgb(MainForm.Settings[c].Color);
-            if (DialogResult.OK == d.ShowDialog())
+            using (ColorDialog d = new ColorDialog())
             {
-                SearchColorPicture.BackColor = d.Color;
-                MainForm.Settings[c].Color = d.Color.ToArgb();
+                d.Color = Color.FromArgb(MainForm.Settings[c].Color);
+                if (DialogResult.OK == d.ShowDialog())
+                {
+                    SearchColorPicture.BackColor = d.Color;
+                    MainForm.Settings[c].Color = d.Color.ToArgb();
+                }
             }
         }
 
         //function to change font
         bool ChangeFont()
         {
-            FontDialog f = new FontDialog();
-            f.ShowColor = true;
-            f.AllowScriptChange = false;
-            f.ShowHelp = false;
-            // The picker opens at the full stored size, not the smaller sample size.
-            f.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
-            f.Color = Color.FromArgb(MainForm.Settings[c].Color);
-            DialogResult d = f.ShowDialog();
-            if (d == DialogResult.OK)
+            using (FontDialog f = new FontDialog())
             {
-                MainForm.Settings[c].Font = f.Font.Name;
-                // Size is truncated to whole points, so 11.5 becomes 11; above 255 the parse
-                // throws.
-                MainForm.Settings[c].Size = Byte.Parse(((int)f.Font.SizeInPoints).ToString());
-                MainForm.Settings[c].Color = f.Color.ToArgb();
-                MainForm.Settings[c].Bold = f.Font.Bold;
-                return true;
+                f.ShowColor = true;
+                f.AllowScriptChange = false;
+                f.ShowHelp = false;
+                // Sizes from 5 to 255 points: the samples are drawn 4 points smaller, and Size is
+                // a byte.
+                f.MaxSize = 255;
+                f.MinSize = 5;
+                // The picker opens at the full stored size, not the smaller sample size.
+                f.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
+                f.Color = Color.FromArgb(MainForm.Settings[c].Color);
+                DialogResult d = f.ShowDialog();
+                if (d == DialogResult.OK)
+                {
+                    MainForm.Settings[c].Font = f.Font.Name;
+                    // Size is truncated to whole points, so 11.5 becomes 11.
+                    MainForm.Settings[c].Size = Byte.Parse(((int)f.Font.SizeInPoints).ToString());
+                    MainForm.Settings[c].Color = f.Color.ToArgb();
+                    MainForm.Settings[c].Bold = f.Font.Bold;
+                    return true;
+                }
+                else return false;
             }
-            else return false;
         }
     }
 }
