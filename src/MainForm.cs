@@ -205,9 +205,17 @@ namespace QuranSearch
                 wc.Headers.Add("user-agent", "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR1.0.3705;)");
                 Stream s = wc.OpenRead(VerURL);
                 StreamReader sr = new StreamReader(s);
-                string NewVersion = sr.ReadToEnd();
-                s.Close();
-                sr.Close();
+                string NewVersion;
+                try
+                {
+                    NewVersion = sr.ReadToEnd();
+                }
+                finally
+                {
+                    s.Close();
+                    sr.Close();
+                    wc.Dispose();
+                }
                 if (string.CompareOrdinal(Version, NewVersion) != 0)
                 {
                     if (MessageBox.Show("يوجد إصدار جديد من البرنامج\r\nهل ترغب بتحميله الآن من الموقع؟",
@@ -771,9 +779,8 @@ namespace QuranSearch
             byte[] bytes = new byte[1];
             char[] chars = new char[1];
             bytes[0] = b;
-            // Code page 0 is the system ANSI code page. A length of -1 reads until a null byte, so
-            // a zero byte gives '\0'.
-            MultiByteToWideChar(0, 0, bytes, -1, chars, 1);
+            // Code page 0 is the system ANSI code page; one byte is converted to one character.
+            MultiByteToWideChar(0, 0, bytes, 1, chars, 1);
             return chars[0];
         }
 
@@ -802,7 +809,8 @@ namespace QuranSearch
 
         private void PartialCB_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (SearchTB.Text.Length <= 2)
+            // Gray text is the placeholder, which is not a query.
+            if (SearchTB.Text.Length <= 2 || SearchTB.ForeColor != Color.Black)
                 return;
 
             SearchQuran();
@@ -826,11 +834,10 @@ namespace QuranSearch
             for (int i = 0; i < ResultsList.Items.Count; i++)
             {
                 int CurrSearchSura = (int)ResultsList.Items[i].Tag;
-                // This reuses the highlight fields, so after an export the shown highlight state
-                // is that of the last result.
-                SearchSura = CurrSearchSura & 0x000000FF;
-                SearchStart = (CurrSearchSura & 0x00FFFF00) >> 8;
-                SearchCount = (int)((CurrSearchSura & 0xFF000000) >> 24);
+                // Locals, so that the highlight of the opened result is kept.
+                int SearchSura = CurrSearchSura & 0x000000FF;
+                int SearchStart = (CurrSearchSura & 0x00FFFF00) >> 8;
+                int SearchCount = (int)((CurrSearchSura & 0xFF000000) >> 24);
 
                 int AyaStart = SearchStart;
                 int AyaEnd = SearchStart;

@@ -47,7 +47,10 @@ public class MainFormTests : UiTest
 
     static ListView Search(MainForm f, string text)
     {
-        Find<TextBox>(f, "SearchTB").Text = text;
+        TextBox box = Find<TextBox>(f, "SearchTB");
+        // Entering the box clears its placeholder, as a user's click does.
+        box.Focus();
+        box.Text = text;
         return Find<ListView>(f, "ResultsList");
     }
 
@@ -69,6 +72,10 @@ public class MainFormTests : UiTest
     public void PartialMatchFindsMoreThanWholeWords()
     {
         MainForm f = Start();
+        // The placeholder, shown until the box is entered, is not searched.
+        Find<CheckBox>(f, "PartialCB").Checked = false;
+        Assert.Equal("النتائج", Find<ListView>(f, "ResultsList").Columns[0].Text);
+        Find<CheckBox>(f, "PartialCB").Checked = true;
         int partial = Search(f, "الله").Items.Count;
         Find<CheckBox>(f, "PartialCB").Checked = false;
         int whole = Find<ListView>(f, "ResultsList").Items.Count;
