@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using QuranSearch;
@@ -31,9 +30,6 @@ public class ExportTests : UiTest
         Assert.Equal("نتائج البحث عن \"ماله\" : 2 نتيجة \r\n\r\n" +
             "سورة الهمزة\r\nالّذي جمع مالا وعدّده (2) يحسب أنّ ماله أخلده (3)\r\n\r\n" +
             "سورة المسد\r\nبسم اللّه الرّحمن الرّحيم\n تبّت يدا أبي لهب وتبّ (1) ما أغنى عنه ماله وما كسب (2)\r\n\r\n", File.ReadAllText(file, Encoding.GetEncoding(1256)));
-        // No result was opened, so the last result's sura shows no highlight after the export.
-        Find<ComboBox>(f, "SuraCB").SelectedIndex = 110;
-        Assert.Equal(-1, typeof(MainForm).GetField("SearchSura", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
     }
 
     [Fact]

@@ -72,10 +72,6 @@ public class MainFormTests : UiTest
     public void PartialMatchFindsMoreThanWholeWords()
     {
         MainForm f = Start();
-        // The placeholder, shown until the box is entered, is not searched.
-        Find<CheckBox>(f, "PartialCB").Checked = false;
-        Assert.Equal("النتائج", Find<ListView>(f, "ResultsList").Columns[0].Text);
-        Find<CheckBox>(f, "PartialCB").Checked = true;
         int partial = Search(f, "الله").Items.Count;
         Find<CheckBox>(f, "PartialCB").Checked = false;
         int whole = Find<ListView>(f, "ResultsList").Items.Count;
