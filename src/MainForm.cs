@@ -340,7 +340,7 @@ namespace QuranSearch
                         qCount++;
                         p = 0;
 
-                        if (qCount == 114)
+                        if (qCount == Sura.Length)
                             break;
 
                         // Skips the eight separator characters between one sura's text and the
@@ -358,7 +358,7 @@ namespace QuranSearch
 
                 // NumAyas is taken from the last "(n)" marker in the text, which is scanned
                 // backwards.
-                for (int i = 0; i < 114; i++)
+                for (int i = 0; i < Sura.Length; i++)
                 {
                     int e = Sura[i].Text.Length;
                     for (int j = e - 1; j > 0; j--)
@@ -395,7 +395,7 @@ namespace QuranSearch
         private void UpdateQuranBrowser()
         {
             string QuranHTML = "";
-            int i = 0;
+            int i = (int)TextType.QuranFont;
             QuranHTML = "<body dir='rtl' style='background-color:#"
                         + Settings[(int)TextType.QuranBG].Color.ToString("X8").Remove(0,2) + "'>";
             QuranHTML += "<div style='line-height:150%;font-family:\"" + Settings[i].Font +

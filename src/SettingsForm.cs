@@ -18,26 +18,26 @@ namespace QuranSearch
         }
 
         /// <summary>
-        /// Shows each entry's current look on its sample label or swatch; entries 1 and 3 carry
+        /// Shows each entry's current look on its sample label or swatch; QuranBG and ResultsColor carry
         /// only a colour.
         /// </summary>
         void DrawLabels()
         {
-            c = 0;
+            c = (int)TextType.QuranFont;
             // Samples are drawn 4 points smaller than the stored size, so a stored 24 shows at 20;
             // a stored size of 4 or less gives a non-positive size.
             AyaLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
             AyaLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
-            c = 2;
+            c = (int)TextType.ResultsFont;
             SearchLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
             SearchLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
-            c = 1;
+            c = (int)TextType.QuranBG;
             // Only the low 24 bits are used and alpha is forced to 255, so a stored 0xffffff shows
             // as opaque white.
             BackColorPicture.BackColor = Color.FromArgb(255, (MainForm.Settings[c].Color & 0xff0000) >> 16, (MainForm.Settings[c].Color & 0x00ff00) >> 8, MainForm.Settings[c].Color & 0x0000ff);
-            c = 3;
+            c = (int)TextType.ResultsColor;
             SearchColorPicture.BackColor = Color.FromArgb(255, (MainForm.Settings[c].Color & 0xff0000) >> 16, (MainForm.Settings[c].Color & 0x00ff00) >> 8, MainForm.Settings[c].Color & 0x0000ff);
-            c = 4;
+            c = (int)TextType.AyasNumbers;
             AyaNumLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
             AyaNumLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
         }
@@ -58,21 +58,21 @@ namespace QuranSearch
         private void RestoreDefaults_Click(object sender, EventArgs e)
         {
             //اسم الاية
-            MainForm.Settings[0].Font = "Arial";
-            MainForm.Settings[0].Size = 24;
-            MainForm.Settings[0].Color = 0;
+            MainForm.Settings[(int)TextType.QuranFont].Font = "Arial";
+            MainForm.Settings[(int)TextType.QuranFont].Size = 24;
+            MainForm.Settings[(int)TextType.QuranFont].Color = 0;
             //لون الخلفية
-            MainForm.Settings[1].Color = 0xffffff;
+            MainForm.Settings[(int)TextType.QuranBG].Color = 0xffffff;
             //نص البحث
-            MainForm.Settings[2].Font = "Arial";
-            MainForm.Settings[2].Size = 24;
-            MainForm.Settings[2].Color = 0;
+            MainForm.Settings[(int)TextType.ResultsFont].Font = "Arial";
+            MainForm.Settings[(int)TextType.ResultsFont].Size = 24;
+            MainForm.Settings[(int)TextType.ResultsFont].Color = 0;
             //أرضية نص البحث
-            MainForm.Settings[3].Color = 0x00ff00;
+            MainForm.Settings[(int)TextType.ResultsColor].Color = 0x00ff00;
             //رقم الاية
-            MainForm.Settings[4].Font = "Arial";
-            MainForm.Settings[4].Size = 24;
-            MainForm.Settings[4].Color = 0x808080;
+            MainForm.Settings[(int)TextType.AyasNumbers].Font = "Arial";
+            MainForm.Settings[(int)TextType.AyasNumbers].Size = 24;
+            MainForm.Settings[(int)TextType.AyasNumbers].Color = 0x808080;
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -89,7 +89,7 @@ namespace QuranSearch
 
         private void AyaChange_Click(object sender, EventArgs e)
         {
-            c = 0;
+            c = (int)TextType.QuranFont;
             if (ChangeFont())
             {
                 AyaLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
@@ -99,7 +99,7 @@ namespace QuranSearch
 
         private void AyaNumButton_Click(object sender, EventArgs e)
         {
-            c = 4;
+            c = (int)TextType.AyasNumbers;
             if (ChangeFont())
             {
                 AyaNumLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
@@ -109,7 +109,7 @@ namespace QuranSearch
 
         private void SearchChangeButton_Click(object sender, EventArgs e)
         {
-            c = 2;
+            c = (int)TextType.ResultsFont;
             if (ChangeFont())
             {
                 SearchLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size-4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
@@ -119,7 +119,7 @@ namespace QuranSearch
 
         private void BackChange_Click(object sender, EventArgs e)
         {
-            c = 1;
+            c = (int)TextType.QuranBG;
             using (ColorDialog d = new ColorDialog())
             {
                 // A stored value with no alpha byte, such as 0xffffff, comes back as a fully
@@ -136,7 +136,7 @@ namespace QuranSearch
 
         private void SearchChange_Click(object sender, EventArgs e)
         {
-            c = 3;
+            c = (int)TextType.ResultsColor;
             using (ColorDialog d = new ColorDialog())
             {
                 d.Color = Color.FromArgb(MainForm.Settings[c].Color);
