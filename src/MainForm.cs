@@ -295,7 +295,7 @@ namespace QuranSearch
 
                     if ((ch != '\r') || StartLine)
                     {
-                        bool isTeshkeel = false;
+                        bool isHeadingEnd = false;
                         // The first line of the text block is kept, followed by a '\n' and an
                         // added space. UpdateQuranBrowser relies on that first '\n' to centre the
                         // heading line.
@@ -303,7 +303,7 @@ namespace QuranSearch
                         {
                             StartLine = false;
                             ch = fs[s++];
-                            isTeshkeel = true;
+                            isHeadingEnd = true;
 
                             // Sura index 8 has two fewer characters to skip after its first line.
                             // UpdateQuranBrowser also skips the centred heading for index 8.
@@ -315,7 +315,7 @@ namespace QuranSearch
                         }
                         NewStr[p] = ch;
                         p++;
-                        if (isTeshkeel)
+                        if (isHeadingEnd)
                         {
                             NewStr[p] = ' ';
                             p++;
@@ -420,13 +420,13 @@ namespace QuranSearch
             if (SuraCB.SelectedIndex != 8) // not at-tawbah
             {
                 // Wraps the text up to the first '\n' in a centred bold div. This has to run
-                // before newlines become <br/>, and the insert offset adds BidAdded's length
+                // before newlines become <br/>, and the insert offset adds HeadingOpen's length
                 // because that was inserted in front.
                 int NewLinePos = QuranText.IndexOf("\n");
-                string BidAdded = "<div align='center' style='font-weight:bold'>";
-                string BidRemoved = "</div>";
-                QuranText = QuranText.Insert(0, BidAdded);
-                QuranText = QuranText.Insert(NewLinePos + BidAdded.Length, BidRemoved);
+                string HeadingOpen = "<div align='center' style='font-weight:bold'>";
+                string HeadingClose = "</div>";
+                QuranText = QuranText.Insert(0, HeadingOpen);
+                QuranText = QuranText.Insert(NewLinePos + HeadingOpen.Length, HeadingClose);
             }
             QuranText = QuranText.Replace("\n", "<br/>");
 
@@ -636,10 +636,10 @@ namespace QuranSearch
 
             // Unpacks the Tag written by SearchQuran. The length uses an unsigned mask so that a
             // value with the top bit set still shifts down to 0-255.
-            int CurrSearchSura = (int)ResultsList.SelectedItems[0].Tag;
-            SearchSura = CurrSearchSura & 0x000000FF;
-            SearchStart = (CurrSearchSura & 0x00FFFF00) >> 8;
-            SearchCount = (int)((CurrSearchSura & 0xFF000000) >> 24);
+            int ResultTag = (int)ResultsList.SelectedItems[0].Tag;
+            SearchSura = ResultTag & 0x000000FF;
+            SearchStart = (ResultTag & 0x00FFFF00) >> 8;
+            SearchCount = (int)((ResultTag & 0xFF000000) >> 24);
 
             SuraCB.SelectedIndex = SearchSura;
             SuraCB_SelectedIndexChanged(null, null);
@@ -833,11 +833,11 @@ namespace QuranSearch
 
             for (int i = 0; i < ResultsList.Items.Count; i++)
             {
-                int CurrSearchSura = (int)ResultsList.Items[i].Tag;
+                int ResultTag = (int)ResultsList.Items[i].Tag;
                 // Locals, so that the highlight of the opened result is kept.
-                int SearchSura = CurrSearchSura & 0x000000FF;
-                int SearchStart = (CurrSearchSura & 0x00FFFF00) >> 8;
-                int SearchCount = (int)((CurrSearchSura & 0xFF000000) >> 24);
+                int SearchSura = ResultTag & 0x000000FF;
+                int SearchStart = (ResultTag & 0x00FFFF00) >> 8;
+                int SearchCount = (int)((ResultTag & 0xFF000000) >> 24);
 
                 int AyaStart = SearchStart;
                 int AyaEnd = SearchStart;

@@ -10,7 +10,7 @@ namespace QuranSearch
         /// Index into MainForm.Settings for whichever entry a handler is editing; ChangeFont reads
         /// it, so each caller must set it before calling.
         /// </summary>
-        int c = 0;
+        int CurrEntry = 0;
         public SettingsForm()
         {
             InitializeComponent();
@@ -23,23 +23,23 @@ namespace QuranSearch
         /// </summary>
         void DrawLabels()
         {
-            c = (int)TextType.QuranFont;
+            CurrEntry = (int)TextType.QuranFont;
             // Samples are drawn 4 points smaller than the stored size, so a stored 24 shows at 20;
             // a stored size of 4 or less gives a non-positive size.
-            AyaLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
-            AyaLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
-            c = (int)TextType.ResultsFont;
-            SearchLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
-            SearchLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
-            c = (int)TextType.QuranBG;
+            AyaLabel.Font = new Font(MainForm.Settings[CurrEntry].Font, MainForm.Settings[CurrEntry].Size - 4, (MainForm.Settings[CurrEntry].Bold) ? FontStyle.Bold : FontStyle.Regular);
+            AyaLabel.ForeColor = Color.FromArgb(MainForm.Settings[CurrEntry].Color);
+            CurrEntry = (int)TextType.ResultsFont;
+            SearchLabel.Font = new Font(MainForm.Settings[CurrEntry].Font, MainForm.Settings[CurrEntry].Size - 4, (MainForm.Settings[CurrEntry].Bold) ? FontStyle.Bold : FontStyle.Regular);
+            SearchLabel.ForeColor = Color.FromArgb(MainForm.Settings[CurrEntry].Color);
+            CurrEntry = (int)TextType.QuranBG;
             // Only the low 24 bits are used and alpha is forced to 255, so a stored 0xffffff shows
             // as opaque white.
-            BackColorPicture.BackColor = Color.FromArgb(255, (MainForm.Settings[c].Color & 0xff0000) >> 16, (MainForm.Settings[c].Color & 0x00ff00) >> 8, MainForm.Settings[c].Color & 0x0000ff);
-            c = (int)TextType.ResultsColor;
-            SearchColorPicture.BackColor = Color.FromArgb(255, (MainForm.Settings[c].Color & 0xff0000) >> 16, (MainForm.Settings[c].Color & 0x00ff00) >> 8, MainForm.Settings[c].Color & 0x0000ff);
-            c = (int)TextType.AyasNumbers;
-            AyaNumLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
-            AyaNumLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
+            BackColorPicture.BackColor = Color.FromArgb(255, (MainForm.Settings[CurrEntry].Color & 0xff0000) >> 16, (MainForm.Settings[CurrEntry].Color & 0x00ff00) >> 8, MainForm.Settings[CurrEntry].Color & 0x0000ff);
+            CurrEntry = (int)TextType.ResultsColor;
+            SearchColorPicture.BackColor = Color.FromArgb(255, (MainForm.Settings[CurrEntry].Color & 0xff0000) >> 16, (MainForm.Settings[CurrEntry].Color & 0x00ff00) >> 8, MainForm.Settings[CurrEntry].Color & 0x0000ff);
+            CurrEntry = (int)TextType.AyasNumbers;
+            AyaNumLabel.Font = new Font(MainForm.Settings[CurrEntry].Font, MainForm.Settings[CurrEntry].Size - 4, (MainForm.Settings[CurrEntry].Bold) ? FontStyle.Bold : FontStyle.Regular);
+            AyaNumLabel.ForeColor = Color.FromArgb(MainForm.Settings[CurrEntry].Color);
         }
 
         /// <summary>
@@ -89,61 +89,61 @@ namespace QuranSearch
 
         private void AyaChange_Click(object sender, EventArgs e)
         {
-            c = (int)TextType.QuranFont;
+            CurrEntry = (int)TextType.QuranFont;
             if (ChangeFont())
             {
-                AyaLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
-                AyaLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
+                AyaLabel.Font = new Font(MainForm.Settings[CurrEntry].Font, MainForm.Settings[CurrEntry].Size - 4, (MainForm.Settings[CurrEntry].Bold) ? FontStyle.Bold : FontStyle.Regular);
+                AyaLabel.ForeColor = Color.FromArgb(MainForm.Settings[CurrEntry].Color);
             }
         }
 
         private void AyaNumButton_Click(object sender, EventArgs e)
         {
-            c = (int)TextType.AyasNumbers;
+            CurrEntry = (int)TextType.AyasNumbers;
             if (ChangeFont())
             {
-                AyaNumLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size - 4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
-                AyaNumLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
+                AyaNumLabel.Font = new Font(MainForm.Settings[CurrEntry].Font, MainForm.Settings[CurrEntry].Size - 4, (MainForm.Settings[CurrEntry].Bold) ? FontStyle.Bold : FontStyle.Regular);
+                AyaNumLabel.ForeColor = Color.FromArgb(MainForm.Settings[CurrEntry].Color);
             }
         }
 
         private void SearchChangeButton_Click(object sender, EventArgs e)
         {
-            c = (int)TextType.ResultsFont;
+            CurrEntry = (int)TextType.ResultsFont;
             if (ChangeFont())
             {
-                SearchLabel.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size-4, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
-                SearchLabel.ForeColor = Color.FromArgb(MainForm.Settings[c].Color);
+                SearchLabel.Font = new Font(MainForm.Settings[CurrEntry].Font, MainForm.Settings[CurrEntry].Size-4, (MainForm.Settings[CurrEntry].Bold) ? FontStyle.Bold : FontStyle.Regular);
+                SearchLabel.ForeColor = Color.FromArgb(MainForm.Settings[CurrEntry].Color);
             }
         }
 
         private void BackChange_Click(object sender, EventArgs e)
         {
-            c = (int)TextType.QuranBG;
+            CurrEntry = (int)TextType.QuranBG;
             using (ColorDialog d = new ColorDialog())
             {
                 // A stored value with no alpha byte, such as 0xffffff, comes back as a fully
                 // transparent colour.
-                d.Color = Color.FromArgb(MainForm.Settings[c].Color);
+                d.Color = Color.FromArgb(MainForm.Settings[CurrEntry].Color);
                 if (DialogResult.OK == d.ShowDialog())
                 {
                     BackColorPicture.BackColor = d.Color;
                     // Stored as full ARGB, so alpha 255 sets the high bits and the value is negative.
-                    MainForm.Settings[c].Color = d.Color.ToArgb();
+                    MainForm.Settings[CurrEntry].Color = d.Color.ToArgb();
                 }
             }
         }
 
         private void SearchChange_Click(object sender, EventArgs e)
         {
-            c = (int)TextType.ResultsColor;
+            CurrEntry = (int)TextType.ResultsColor;
             using (ColorDialog d = new ColorDialog())
             {
-                d.Color = Color.FromArgb(MainForm.Settings[c].Color);
+                d.Color = Color.FromArgb(MainForm.Settings[CurrEntry].Color);
                 if (DialogResult.OK == d.ShowDialog())
                 {
                     SearchColorPicture.BackColor = d.Color;
-                    MainForm.Settings[c].Color = d.Color.ToArgb();
+                    MainForm.Settings[CurrEntry].Color = d.Color.ToArgb();
                 }
             }
         }
@@ -161,16 +161,16 @@ namespace QuranSearch
                 f.MaxSize = 255;
                 f.MinSize = 5;
                 // The picker opens at the full stored size, not the smaller sample size.
-                f.Font = new Font(MainForm.Settings[c].Font, MainForm.Settings[c].Size, (MainForm.Settings[c].Bold) ? FontStyle.Bold : FontStyle.Regular);
-                f.Color = Color.FromArgb(MainForm.Settings[c].Color);
+                f.Font = new Font(MainForm.Settings[CurrEntry].Font, MainForm.Settings[CurrEntry].Size, (MainForm.Settings[CurrEntry].Bold) ? FontStyle.Bold : FontStyle.Regular);
+                f.Color = Color.FromArgb(MainForm.Settings[CurrEntry].Color);
                 DialogResult d = f.ShowDialog();
                 if (d == DialogResult.OK)
                 {
-                    MainForm.Settings[c].Font = f.Font.Name;
+                    MainForm.Settings[CurrEntry].Font = f.Font.Name;
                     // Size is truncated to whole points, so 11.5 becomes 11.
-                    MainForm.Settings[c].Size = Byte.Parse(((int)f.Font.SizeInPoints).ToString());
-                    MainForm.Settings[c].Color = f.Color.ToArgb();
-                    MainForm.Settings[c].Bold = f.Font.Bold;
+                    MainForm.Settings[CurrEntry].Size = Byte.Parse(((int)f.Font.SizeInPoints).ToString());
+                    MainForm.Settings[CurrEntry].Color = f.Color.ToArgb();
+                    MainForm.Settings[CurrEntry].Bold = f.Font.Bold;
                     return true;
                 }
                 else return false;
