@@ -623,12 +623,10 @@ namespace QuranSearch
             ResultsList.ResumeLayout();
             ResultsList.EndUpdate();
 
-            ResultsCount = ResultsCounter;
-            ResultsList.Columns[0].Text = "النتائج : " + ResultsCount;
+            ResultsList.Columns[0].Text = "النتائج : " + ResultsCounter;
         }
 
         private int SearchSura = -1;
-        private int ResultsCount = 0;
         private void ResultsList_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             if (ResultsList.SelectedItems.Count != 1)
@@ -748,15 +746,13 @@ namespace QuranSearch
                     return;
                 IHTMLDocument2 htmldoc = (IHTMLDocument2)QuranBrowser.Document.DomDocument;
                 IHTMLTxtRange rng = (IHTMLTxtRange)htmldoc.selection.createRange();
-                string NewCopiedText = "";
                 if (rng.text == null)
                 {
                     MessageBox.Show("الرجاء اختيار نص للنسخ", "تنبيه", MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
                           MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                     return;
                 }
-                NewCopiedText = rng.text;
-                Clipboard.SetText(NewCopiedText);
+                Clipboard.SetText(rng.text);
             }
             catch
             {
