@@ -645,9 +645,9 @@ namespace QuranSearch
         
         private void QuranBrowser_Navigated(object sender, WebBrowserNavigatedEventArgs e)
         {
-            HtmlElement AyaLink = QuranBrowser.Document.GetElementById("searchres");
-            if (AyaLink != null)
-                AyaLink.ScrollIntoView(true);
+            HtmlElement ResultSpan = QuranBrowser.Document.GetElementById("searchres");
+            if (ResultSpan != null)
+                ResultSpan.ScrollIntoView(true);
         }
 
         private void ResultsList_KeyDown(object sender, KeyEventArgs e)
