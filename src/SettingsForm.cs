@@ -18,8 +18,8 @@ namespace QuranSearch
         }
 
         /// <summary>
-        /// Shows each entry's current look on its sample label or swatch; QuranBG and ResultsColor carry
-        /// only a colour.
+        /// Shows each entry's current look on its sample label or swatch; QuranBG and ResultsColor
+        /// carry only a colour.
         /// </summary>
         void DrawLabels()
         {
